@@ -9,6 +9,7 @@ namespace WinVis
 	{
 		private void frmCfg_Load(object sender, System.EventArgs e)
 		{
+			Messaggi = new CGestioneMessaggi();
 			IDMessaggi = Messaggi.ECS900LoadMessages("ECS900", "FRMCFG");
 			
 			this.Top = 0;
@@ -583,7 +584,7 @@ namespace WinVis
 		{
 			if (disposing)
 			{
-				try { RilasciaRisorse(); }
+				try { DisposeAllForm(); }
 				finally { base.Dispose(true); }
 			}
 			else

@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using ECS900Controls;
+
+namespace WinVis.Tests
+{
+    /// <summary>What the tests share: the CNC file, the pumping of messages and the reach into the
+    /// forms' private parts.</summary>
+    internal static class Aiuto
+    {
+        private const BindingFlags Tutti = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>Writes the CNC stand-in's file and points WINVIS_CNC at it.</summary>
+        public static void CNCScrivi(params string[] righe)
+        {
+            string nome = Path.Combine(Path.GetTempPath(), "WinVisTestCNC.txt");
+            File.WriteAllLines(nome, righe);
+            Environment.SetEnvironmentVariable("WINVIS_CNC", nome);
+        }
+
+        /// <summary>Handles the window messages (timers among them) for ms milliseconds.</summary>
+        public static void Attendi(int ms)
+        {
+            Stopwatch orologio = Stopwatch.StartNew();
+            while (orologio.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(5);
+            }
+        }
+
+        public static T Campo<T>(object oggetto, string nome)
+        {
+            return (T)oggetto.GetType().GetField(nome, Tutti).GetValue(oggetto);
+        }
+
+        public static object Invoca(object oggetto, string metodo, params object[] argomenti)
+        {
+            return oggetto.GetType().GetMethod(metodo, Tutti).Invoke(oggetto, argomenti);
+        }
+
+        /// <summary>A click on a key, as the user makes it.</summary>
+        public static void Clic(Control controllo)
+        {
+            typeof(Control).GetMethod("OnClick", Tutti).Invoke(controllo, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Starts the program's main window, with its pages.</summary>
+        public static frmMainButtons1 Avvia()
+        {
+            frmMainButtons1.m_iCodiceDiUscitaRichiesto = 0;
+            frmMainButtons1 principale = new frmMainButtons1();
+            principale.Show();
+            Attendi(300);
+            return principale;
+        }
+
+        public static T Pagina<T>(frmMainButtons1 principale) where T : Form
+        {
+            return Campo<Form[]>(principale, "m_Pagine").OfType<T>().Single();
+        }
+
+        public static ECS900Pulsante Tasto(frmMainButtons1 principale, string testo)
+        {
+            return Campo<ECS900Pulsante[]>(principale, "m_Pulsanti").Single(p => p.TestoPulsante == testo);
+        }
+    }
+}
