@@ -60,6 +60,34 @@ namespace WinVis.Tests
             return principale;
         }
 
+        /// <summary>Runs azione; a message box that opens meanwhile is closed, and its title and
+        /// text are returned (null when none opened).</summary>
+        public static string[] ChiudiMsgBox(Action azione)
+        {
+            string[] letto = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "ECS900MsgBox");
+                if (box != null)
+                {
+                    letto = new[] { box.Text, box.Controls["lblTesto"].Text };
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                azione();
+                Attendi(100);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return letto;
+        }
+
         public static T Pagina<T>(frmMainButtons1 principale) where T : Form
         {
             return Campo<Form[]>(principale, "m_Pagine").OfType<T>().Single();

@@ -115,6 +115,12 @@ namespace ECS900Controls
             Invalidate();
         }
 
+        /// <summary>A key keeps its size, whatever its text.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return Size;
+        }
+
         /// <summary>Black with white text; a lit key is yellow, a disabled one has grey text.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {

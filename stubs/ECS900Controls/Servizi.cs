@@ -74,7 +74,8 @@ namespace ECS900Controls
         public static int ECS900ScreenHeight(int schermo) { return Screen.AllScreens[schermo].Bounds.Height; }
     }
 
-    /// <summary>A modal message box.</summary>
+    /// <summary>A modal message box: a form named ECS900MsgBox, titled as asked, whose label
+    /// lblTesto shows the text, with one OK key.</summary>
     public static class ECS900MsgBox
     {
         public static DialogResult Show(string testo, string titolo)
@@ -84,7 +85,20 @@ namespace ECS900Controls
 
         public static DialogResult Show(string testo, string titolo, MessageBoxButtons pulsanti)
         {
-            return MessageBox.Show(testo, titolo, pulsanti);
+            using (Form finestra = new Form())
+            {
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                Label etichetta = new Label { Name = "lblTesto", Text = testo, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
+                finestra.Name = "ECS900MsgBox";
+                finestra.Text = titolo;
+                finestra.Size = new System.Drawing.Size(400, 160);
+                finestra.StartPosition = FormStartPosition.CenterScreen;
+                finestra.TopMost = true;
+                finestra.AcceptButton = ok;
+                finestra.Controls.Add(etichetta);
+                finestra.Controls.Add(ok);
+                return finestra.ShowDialog();
+            }
         }
     }
 
