@@ -375,8 +375,7 @@ internal partial class Module1
 
     /// <summary>
     /// Returns the next line that does not begin with ';' after leading blanks and tabs are
-    /// removed. Spaces are trimmed before tabs, so a space that follows a tab is kept and such a
-    /// line is not seen as a comment.
+    /// removed.
     /// </summary>
     internal static string qy(System.IO.StreamReader sr)
     {
@@ -384,8 +383,7 @@ internal partial class Module1
         do
         {
             line = sr.ReadLine();
-            line = line.TrimStart(new char[] { ' ' });
-            line = line.TrimStart(new char[] { '\t' });
+            line = line.TrimStart(new char[] { ' ', '\t' });
         }
         while (line[0] == ';');
         return line;
@@ -825,10 +823,10 @@ internal partial class Module1
             int length = (int)((nint)end - (nint)Source);
             if (index >= length)
                 break;
-            // Unlike CopiaArrayInStringa, the cast here goes through sbyte, so bytes from 128 up
-            // become negative values that wrap to chars near U+FFFF; there is also no length
-            // limit, so Source must be NUL-terminated.
-            strDestinazione += (char)(sbyte)(*(sbyte*)(index + (nint)Source));
+            // As in CopiaArrayInStringa, the (byte) cast keeps values from 128 to 255 as the
+            // characters U+0080 to U+00FF; there is no length limit, so Source must be
+            // NUL-terminated.
+            strDestinazione += (char)(byte)(*(sbyte*)(index + (nint)Source));
             index++;
         }
         return strDestinazione;
@@ -1278,10 +1276,9 @@ internal partial class Module1
                     }
                     catch (OutOfMemoryException)
                     {
-                        // If the larger reallocation fails, a second attempt asks for only 8 more
-                        // bytes while the count grows by 4 entries, so the recorded count runs
-                        // ahead of the bytes actually reserved.
-                        IntPtr grown2 = Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((int)(*__pexit_list_size * 4u + 8u)));
+                        // If the larger reallocation fails, a second attempt asks for only 4 more
+                        // entries, 16 bytes, and the count grows by the same 4 entries.
+                        IntPtr grown2 = Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((int)(*__pexit_list_size * 4u + 16u)));
                         // The end pointer is rebased by its offset from the old begin, because the
                         // block may have moved during reallocation.
                         end = (delegate*<void>*)((nint)grown2.ToPointer() - (nint)begin + (nint)end);

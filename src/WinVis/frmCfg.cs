@@ -246,6 +246,7 @@ namespace WinVis
 					if(iStatoPlc == 1)
 					{
 						btnGestioneFilesTemporanei.Enabled = true;
+						btnCancellaUtensile.Enabled = false;
 						btnInserisceNuovoUtensile.Enabled = false;
 						btnModificaUtensile.Enabled = false;
 						btnInserisciCorrettore.Enabled = false;

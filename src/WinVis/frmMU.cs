@@ -86,8 +86,7 @@ namespace WinVis
 
         private unsafe void timer1_Tick(object sender, EventArgs e)
        {
-          // SuspendLayout here is matched by ResumeLayout only at the end of the full refresh. On
-          // a halt tick, or while the form is disabled, layout stays suspended one level deeper.
+          // SuspendLayout here is matched by the ResumeLayout at the end of every tick.
           this.SuspendLayout();
 
           InfoCNC.ECS900GetRichiestaCambioLivelloAccessoDaPlc();
@@ -272,11 +271,11 @@ namespace WinVis
                 // The timer is enabled again only if the refresh above returns normally. An
                 // exception from any control stops all further refreshes.
                 timer1.Enabled = true;
-
-                this.ResumeLayout();
                 }
             
             }
+
+            this.ResumeLayout();
         }
 
         /// <summary>
