@@ -88,6 +88,15 @@ namespace WinVis.Tests
             return letto;
         }
 
+        /// <summary>Halts the PLC, so that MU ends the RB900 daemon it started, then closes the
+        /// main window and its pages.</summary>
+        public static void Chiudi(frmMainButtons1 principale)
+        {
+            CNCScrivi("PLC_HALT=1");
+            Attendi(300);
+            principale.Close();
+        }
+
         public static T Pagina<T>(frmMainButtons1 principale) where T : Form
         {
             return Campo<Form[]>(principale, "m_Pagine").OfType<T>().Single();

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace WinVis.Tests
@@ -25,8 +26,38 @@ namespace WinVis.Tests
             }
             finally
             {
-                principale.Close();
+                Aiuto.Chiudi(principale);
             }
+        }
+
+        [Theory]
+        [InlineData(1, new[] { "btnUtilities", "btnUscita", "btnUscitaAWindows" })]
+        [InlineData(2, new[] { "btnUtilities", "btnUscita", "btnUscitaCnc" })]
+        [InlineData(3, new[] { "btnUtilities", "btnUscita", "btnShutDown" })]
+        [InlineData(3, new[] { "btnShutDown2" })]
+        public void UnaUscitaDiCFGChiudeIlProgrammaConIlSuoCodice(int codice, string[] tasti)
+        {
+            Aiuto.CNCScrivi("PLC_HALT=1", "SECURITY_LEVEL=30");
+            frmMainButtons1 principale = Aiuto.Avvia();
+            Aiuto.Clic(Aiuto.Tasto(principale, "CFG"));
+            Aiuto.Attendi(700);
+            foreach (string tasto in tasti)
+                Aiuto.Clic(Aiuto.Campo<Control>(Aiuto.Pagina<frmCfg>(principale), tasto));
+            Aiuto.Attendi(300);
+            Assert.True(principale.IsDisposed);
+            Assert.Equal(codice, frmMainButtons1.m_iCodiceDiUscitaRichiesto);
+        }
+
+        [Fact]
+        public void IlMessaggioDiChiusuraDelCNCChiudeIlProgrammaConCodice5()
+        {
+            Aiuto.CNCScrivi("PLC_HALT=1");
+            frmMainButtons1 principale = Aiuto.Avvia();
+            frmCfg cfg = Aiuto.Pagina<frmCfg>(principale);
+            Aiuto.Invoca(cfg, "WndProc", Message.Create(cfg.Handle, (int)Module1.ks, System.IntPtr.Zero, System.IntPtr.Zero));
+            Aiuto.Attendi(300);
+            Assert.True(principale.IsDisposed);
+            Assert.Equal(5, frmMainButtons1.m_iCodiceDiUscitaRichiesto);
         }
     }
 }

@@ -1,0 +1,24 @@
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace WinVis.Tests
+{
+    public class Module1Tests
+    {
+        [Fact]
+        public void QySaltaICommentiRientratiConSpaziETabulazioniInQualunqueOrdine()
+        {
+            string testo = "; commento\n\t ; dopo tab e spazio\n \t; dopo spazio e tab\n2\n";
+            using (StreamReader lettore = new StreamReader(new MemoryStream(Encoding.ASCII.GetBytes(testo))))
+                Assert.Equal("2", Module1.qy(lettore));
+        }
+
+        [Fact]
+        public unsafe void RestituisceStringaDaArrayTieneIByteDa128A255()
+        {
+            sbyte* testo = stackalloc sbyte[] { 0x41, unchecked((sbyte)0xE8), unchecked((sbyte)0xFF), 0 };
+            Assert.Equal("A\u00E8\u00FF", Module1.RestituisceStringaDaArray(testo));
+        }
+    }
+}
