@@ -533,9 +533,16 @@ namespace WinVis
 
 		private void btnCaricaLingua_ECS900Click(object sender, EventArgs e)
 		{
-			// Load does not toggle the flag, so it uses whatever mode the last toggling button
-			// left behind.
+			// Load toggles the shared flag like the other language buttons, so that its list shows.
+			m_bStatoSelezionaLingua = !m_bStatoSelezionaLingua;
 			ECS900VisualizzaLayoutLingue(m_bStatoSelezionaLingua,ECS900Def.eTipoSelezione.CARICA);
+			btnCaricaLingua.AccendePulsante(m_bStatoSelezionaLingua);
+			btnSelezionaLingua.Enabled = !m_bStatoSelezionaLingua;
+			btnCaricaLingua.Enabled = true;
+			btnEsportaLingua.Enabled = !m_bStatoSelezionaLingua;
+			btnDuplicaLingua.Enabled = !m_bStatoSelezionaLingua;
+			btnEliminaLingua.Enabled = !m_bStatoSelezionaLingua;
+			pnlMenuRitornoCfgBase.Enabled = !m_bStatoSelezionaLingua;
 		}
 
 		private void btnEsportaLingua_ECS900Click(object sender, EventArgs e)
