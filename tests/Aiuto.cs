@@ -95,6 +95,8 @@ namespace WinVis.Tests
             CNCScrivi("PLC_HALT=1");
             Attendi(300);
             principale.Close();
+            // A daemon left running would make the next start answer -2 with a box.
+            Module1.RB900DaemonEnd();
         }
 
         public static T Pagina<T>(frmMainButtons1 principale) where T : Form

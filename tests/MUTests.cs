@@ -76,7 +76,6 @@ namespace WinVis.Tests
             finally
             {
                 Aiuto.Chiudi(principale);
-                Module1.RB900DaemonEnd();
             }
         }
 

@@ -51,7 +51,8 @@ namespace WinVis
             FormClosed += (sender, e) => Array.ForEach(m_Pagine, pagina => pagina.Close());
         }
 
-        /// <summary>Shows one page, hides the others and keeps the keys above it.</summary>
+        /// <summary>Shows one page, hides the others and keeps the keys above it; the page gets the
+        /// keyboard.</summary>
         private void MostraPagina(int pagina)
         {
             m_Pagine[pagina].Show();
@@ -61,6 +62,7 @@ namespace WinVis
                     m_Pagine[i].Hide();
             }
             BringToFront();
+            m_Pagine[pagina].Activate();
         }
 
         private void timerUscita_Tick(object sender, EventArgs e)
