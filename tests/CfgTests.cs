@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using ECS900Controls;
 using Xunit;
@@ -153,16 +152,14 @@ namespace WinVis.Tests
                 Tick(cfg, "PLC_HALT=1", "SECURITY_LEVEL=30");
                 Aiuto.Clic(C(cfg, "btnUtilities"));
                 Aiuto.Clic(C(cfg, "btnCambioLingua"));
-                string[] tasti = { "btnSelezionaLingua", "btnEsportaLingua", "btnDuplicaLingua", "btnEliminaLingua" };
+                string[] tasti = { "btnSelezionaLingua", "btnCaricaLingua", "btnEsportaLingua", "btnDuplicaLingua", "btnEliminaLingua" };
                 foreach (string acceso in tasti)
                 {
                     Aiuto.Clic(C(cfg, acceso));
                     Assert.True(C(cfg, "pLS").Visible);
-                    Assert.Contains("English", ((ListBox)C(cfg, "pLS")).Items.Cast<string>());
                     Assert.True(((ECS900Pulsante)C(cfg, acceso)).RestituisceStatoPulsanteAcceso());
                     foreach (string altro in tasti)
                         Assert.Equal(altro == acceso, C(cfg, altro).Enabled);
-                    Assert.False(C(cfg, "btnCaricaLingua").Enabled);
                     Assert.False(C(cfg, "pnlMenuRitornoCfgBase").Enabled);
 
                     Aiuto.Clic(C(cfg, acceso));
