@@ -39,7 +39,6 @@ namespace ECS900Controls
         private eComandiDaEseguire m_Comando;
         private string m_sTesto = "";
         private bool m_bAcceso;
-        private Form m_AltroForm;
 
         public event EventHandler ECS900Click;
 
@@ -79,11 +78,9 @@ namespace ECS900Controls
             AggiornaAspetto();
         }
 
-        /// <summary>The form that the key's dialog returns to.</summary>
+        /// <summary>The form that the key's dialog returns to; a key opens no dialog here.</summary>
         public void ECS900AltroFormAppoggioControllo(Form form)
-        {
-            m_AltroForm = form;
-        }
+        { }
 
         /// <summary>The light goes off when no program that the key started still runs; here a
         /// key starts none.</summary>
