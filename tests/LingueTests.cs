@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 using ECS900Controls;
@@ -36,13 +37,10 @@ namespace WinVis.Tests
             Directory.Delete(m_Scambio, true);
         }
 
+        /// <summary>Copies a folder with frmCfg's own folder copy.</summary>
         private static void Copia(string da, string a)
         {
-            foreach (string file in Directory.GetFiles(da, "*", SearchOption.AllDirectories))
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(a + file.Substring(da.Length)));
-                File.Copy(file, a + file.Substring(da.Length));
-            }
+            typeof(frmCfg).GetMethod("CopiaCartella", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { da, a });
         }
 
         /// <summary>Shows CFG, then Utilities > Languages, then presses the language key tasto.</summary>
