@@ -28,7 +28,7 @@ namespace WinVis.Tests
                 Assert.Equal("F 1000", Testo(mu, "FeedProgrammata"));
                 Assert.Equal("S 1990", Testo(mu, "SpeedEffettiva"));
                 Assert.Equal("Feed 95%", Testo(mu, "OverrideFeed"));
-                Assert.Equal("ORG G54", Testo(mu, "lblOrigineAttiva"));
+                Assert.Equal("G54", Testo(mu, "lblOrigineAttiva"));
                 Assert.Equal("T 5", Testo(mu, "UtensileMontato"));
                 Assert.Equal("G01", Testo(mu, "FunG00G13"));
                 Assert.Equal("M03", Testo(mu, "FunzMAnticipata"));
@@ -94,7 +94,9 @@ namespace WinVis.Tests
                 Control comando = Aiuto.Campo<Control>(mu, "ComandoManualeAttivo");
                 Aiuto.Attendi(300);
                 Assert.True(grafica.Visible);
-                Assert.Equal(grafica.Top - quote.Top, quote.Height);
+                Assert.Equal(grafica.Top - quote.Top, quote.MaximumSize.Height);
+                Assert.True(quote.Bottom <= grafica.Top);
+                Assert.True(quote.Bottom <= pp.Top);
                 Assert.Equal(new Rectangle(2, 653, 535, 112), mdi.Bounds);
                 Assert.Equal(new Rectangle(2, 630, 535, 134), pp.Bounds);
                 Assert.Equal(new Rectangle(2, 631, 535, 23), comando.Bounds);
@@ -102,14 +104,16 @@ namespace WinVis.Tests
                 Aiuto.CNCScrivi("PLC_HALT=0", "RTG=0", "ALT_FORMAT=2");
                 Aiuto.Attendi(300);
                 Assert.False(grafica.Visible);
-                Assert.Equal(530, quote.Height);
+                Assert.Equal(530, quote.MaximumSize.Height);
+                Assert.True(quote.Bottom <= pp.Top);
                 Assert.Equal(new Rectangle(2, 564, 700, 201), mdi.Bounds);
                 Assert.Equal(new Rectangle(2, 530, 700, 234), pp.Bounds);
                 Assert.Equal(new Rectangle(2, 531, 700, 33), comando.Bounds);
 
                 Aiuto.CNCScrivi("PLC_HALT=0", "RTG=0", "ALT_FORMAT=0");
                 Aiuto.Attendi(300);
-                Assert.Equal(CScreen.ECS900ScreenHeight(0), quote.Height);
+                Assert.Equal(CScreen.ECS900ScreenHeight(0), quote.MaximumSize.Height);
+                Assert.True(quote.Bottom <= pp.Top);
                 Assert.Equal(new Rectangle(2, 564, 535, 201), mdi.Bounds);
                 Assert.Equal(new Rectangle(2, 530, 535, 234), pp.Bounds);
             }

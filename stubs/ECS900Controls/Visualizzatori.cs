@@ -66,7 +66,7 @@ namespace ECS900Controls
 
     public class ECS900OrigineAttiva : ECS900Visualizzatore
     {
-        protected override string Testo() { return "ORG " + CNC.Leggi("ORIGIN"); }
+        protected override string Testo() { return CNC.Leggi("ORIGIN"); }
     }
 
     public class ECS900VisualizzaFunzioneG : ECS900Visualizzatore
@@ -135,7 +135,7 @@ namespace ECS900Controls
 
         public void ECS900ImpostaDimensioniControlloMassime(short larghezza, short altezza)
         {
-            Size = new Size(larghezza, altezza);
+            MaximumSize = new Size(larghezza, altezza);
         }
 
         public void ECS900RigeneraVisualizzazioneAssi()
