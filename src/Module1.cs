@@ -375,7 +375,7 @@ internal partial class Module1
 
     /// <summary>
     /// Returns the next line that does not begin with ';' after leading blanks and tabs are
-    /// removed.
+    /// removed: an empty line gives an empty string, the end of the file null.
     /// </summary>
     internal static string qy(System.IO.StreamReader sr)
     {
@@ -383,9 +383,9 @@ internal partial class Module1
         do
         {
             line = sr.ReadLine();
-            line = line.TrimStart(new char[] { ' ', '\t' });
+            line = line?.TrimStart(new char[] { ' ', '\t' });
         }
-        while (line[0] == ';');
+        while (line != null && line.Length > 0 && line[0] == ';');
         return line;
     }
 

@@ -55,7 +55,10 @@ namespace WinVis.Tests
                 {
                     Tick(cfg, "PLC_HALT=" + voce.plc, "SECURITY_LEVEL=30");
                     foreach (string tasto in voce.tasti)
+                    {
+                        Assert.True(C(cfg, tasto).Parent.ClientRectangle.Contains(C(cfg, tasto).Bounds), tasto);
                         Aiuto.Clic(C(cfg, tasto));
+                    }
                     Assert.True(C(cfg, voce.pannello).Visible, voce.pannello);
                     Assert.False(C(cfg, "pnlCfgBase").Visible);
                     Assert.True(C(cfg, "pnlMenuRitornoCfgBase").Visible);
@@ -77,15 +80,15 @@ namespace WinVis.Tests
             try
             {
                 string[] tasti = { "btnMenuStatistiche", "btnEditTarature", "btnBackup", "btnGestioneFilesTemporanei",
-                    "btnCancellaUtensile", "btnInsertToolGround", "btnCancellaTabellaUtensili", "btnMenuOrigini", "btnModicficaOrigini" };
+                    "btnCancellaUtensile", "btnInsertToolGround", "btnCancellaTabellaUtensili", "btnMenuOrigini", "btnModicficaOrigini", "btnCambioLingua" };
                 var casi = new (string livello, string plc, string modo, string cambio, string attesi)[]
                 {
-                    ("20", "0", "1", "1", "100011111"),
-                    ("20", "1", "1", "1", "100100001"),
-                    ("30", "1", "0", "0", "111100000"),
-                    ("40", "0", "0", "0", "110010010"),
-                    ("10", "0", "1", "1", "000011011"),
-                    ("10", "1", "1", "1", "000000001"),
+                    ("20", "0", "1", "1", "1000111110"),
+                    ("20", "1", "1", "1", "1001000010"),
+                    ("30", "1", "0", "0", "1111000001"),
+                    ("10", "1", "1", "1", "0000000010"),
+                    ("40", "0", "0", "0", "1100100101"),
+                    ("10", "0", "1", "1", "0000110110"),
                 };
                 foreach (var caso in casi)
                 {

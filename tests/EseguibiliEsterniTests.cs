@@ -68,12 +68,13 @@ namespace WinVis.Tests
         [Fact]
         public void ICommentiSiSaltanoESenzaListaIlMenuEVuoto()
         {
-            ConLista(new[] { "; lista", "  ; blank", "\t; tab", "\t ; tab e blank", "1", " \t;", "PROVA", "/bin/true", "-", "Prova" }, pagina =>
+            ConLista(new[] { "; lista", "  ; blank", "\t; tab", "\t ; tab e blank", "1", " \t;", "PROVA", "/bin/true", "", "Prova" }, pagina =>
             {
                 Assert.Equal(new[] { "PROVA" }, Tasti(pagina).Select(t => t.TestoPulsante));
-                Assert.Equal(new[] { "/bin/true", "-", "Prova" },
+                Assert.Equal(new[] { "/bin/true", "", "Prova" },
                     new[] { "m_sPathEseguibile", "m_sParametri", "m_sClassName" }.Select(c => Aiuto.Campo<string[]>(pagina, c).Single()));
             });
+            ConLista(new[] { "; solo commenti" }, pagina => Assert.Empty(Tasti(pagina)));
             ConLista(null, pagina =>
             {
                 Assert.Empty(Tasti(pagina));

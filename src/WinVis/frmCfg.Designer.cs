@@ -535,7 +535,7 @@ namespace WinVis
 			this.pnlService2.Controls.Add(this.btnRemoteService);
 			this.pnlService2.Location = new System.Drawing.Point(0, 690);
 			this.pnlService2.Name = "pnlService2";
-			this.pnlService2.Size = new System.Drawing.Size(350, 67);
+			this.pnlService2.Size = new System.Drawing.Size(420, 67);
 			this.pnlService2.TabIndex = 18;
 			// 
 			// btnEcsCncLog

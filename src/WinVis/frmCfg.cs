@@ -319,6 +319,9 @@ namespace WinVis
 					btnEditTarature.Enabled = false;
 					btnMenuStatistiche.Enabled = false;
 					btnUtilities.Enabled = false;
+					btnBackup.Enabled = false;
+					btnRestore.Enabled = false;
+					btnCambioLingua.Enabled = false;
 					btnResetTabellaUtensili.Enabled = false;
 					btnGestioneFilesTemporanei.Enabled = false;
 					btnCancellaTabellaUtensili.Enabled = false;

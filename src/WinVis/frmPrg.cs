@@ -19,7 +19,7 @@ namespace WinVis
 
             string nomeLista = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EseguibiliEsterni.txt");
             StreamReader lista = File.Exists(nomeLista) ? new StreamReader(nomeLista) : null;
-            int numero = lista != null ? int.Parse(Module1.qy(lista)) : 0;
+            int numero = lista != null ? Convert.ToInt32(Module1.qy(lista)) : 0;
             m_sTestoPulsante = new string[numero];
             m_sPathEseguibile = new string[numero];
             m_sParametri = new string[numero];
