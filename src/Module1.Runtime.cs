@@ -5,66 +5,66 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static bool ph;
-    internal static bool pj;
-    internal static int pk;
-    internal static bool pn;
-    internal static bool pq;
-    internal unsafe static delegate*<void>* qa;
-    internal static uint qb;
-    internal unsafe static delegate*<void>* qe;
+    internal static bool DefaultDomain_Entered;
+    internal static bool DefaultDomain_InitializedPerProcess;
+    internal static int AllDomains_Count;
+    internal static bool DefaultDomain_InitializedNativeFromCCTOR;
+    internal static bool DefaultDomain_InitializedNative;
+    internal unsafe static delegate*<void>* __onexitbegin_m;
+    internal static uint __exit_list_size;
+    internal unsafe static delegate*<void>* __onexitend_m;
     internal static uint __scrt_native_dllmain_reason;
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
 
-    /// <summary>Whether the module's managed part is still to be set up.</summary>
-    internal static bool ua()
+    /// <summary>Whether the module has a managed part to set up for the process.</summary>
+    internal static bool DefaultDomain_HasPerProcess()
     {
         return true;
     }
 
-    /// <summary>Whether this is the default application domain, which sets up the native part.</summary>
-    internal static bool ub()
+    /// <summary>Whether the module has a native part to set up: only the default application domain does.</summary>
+    internal static bool DefaultDomain_HasNative()
     {
         return AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
 
     /// <summary>Sets up the default application domain.</summary>
-    internal static void ue()
+    internal static void DefaultDomain_Initialize()
     {
-        pq = true;
+        DefaultDomain_InitializedNative = true;
     }
 
     /// <summary>Sets up the module's managed part.</summary>
-    internal unsafe static void us(b.LanguageSupport* e)
+    internal unsafe static void LanguageSupport__Initialize(CrtImplementationDetails.LanguageSupport* e)
     {
-        pj = true;
+        DefaultDomain_InitializedPerProcess = true;
     }
 
     /// <summary>The process-level clean-up: runs the module's exit list.</summary>
-    internal static void uv()
+    internal static void LanguageSupport_UninitializeDefaultDomain()
     {
         _exit_callback();
     }
 
     /// <summary>Keeps the lock object.</summary>
-    internal unsafe static void vi(object value)
+    internal unsafe static void AtExitLock_lock_Set(object value)
     {
-        qc = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+        AtExitLock_lock = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
     /// <summary>The lock object, or null when there is none.</summary>
-    internal unsafe static object vj()
+    internal unsafe static object AtExitLock_lock_Get()
     {
-        return qc == null ? null : GCHandle.FromIntPtr(new IntPtr(qc)).Target;
+        return AtExitLock_lock == null ? null : GCHandle.FromIntPtr(new IntPtr(AtExitLock_lock)).Target;
     }
 
     /// <summary>Releases the lock object.</summary>
-    internal unsafe static void vk()
+    internal unsafe static void AtExitLock_lock_Destruct()
     {
-        if (qc != null)
+        if (AtExitLock_lock != null)
         {
-            GCHandle.FromIntPtr(new IntPtr(qc)).Free();
-            qc = null;
+            GCHandle.FromIntPtr(new IntPtr(AtExitLock_lock)).Free();
+            AtExitLock_lock = null;
         }
     }
 
@@ -84,7 +84,7 @@ internal partial class Module1
 
     internal unsafe static void _exit_callback()
     {
-        EseguiListaUscita(qa, qe);
+        EseguiListaUscita(__onexitbegin_m, __onexitend_m);
     }
 
     /// <summary>Runs a registered exit list, whose bounds are stored encoded, the last entry first.</summary>
@@ -109,7 +109,7 @@ internal struct HINSTANCE__ { public int unused; }
 internal struct IDN { public ushort Value; }
 internal struct TRANSPORT { public int Value; }
 /// <summary>Holds a GCHandle to the load-error message as a 32-bit value.</summary>
-internal struct jf { public int Handle; }
+internal struct gcroot { public int Handle; }
 [StructLayout(LayoutKind.Sequential, Size = 16)]
 internal struct _GUID { }
 internal struct _iobuf { }
@@ -121,7 +121,7 @@ internal struct _PROCESS_INFORMATION { }
 internal struct tagPROCESSENTRY32W { }
 internal struct _EXCEPTION_POINTERS { }
 
-namespace b
+namespace CrtImplementationDetails
 {
     internal enum Progress { NotStarted, Started, Finished }
 
@@ -165,11 +165,11 @@ namespace std
     internal struct _Container_base12 { public int _Myproxy; }
     internal struct _Iterator_base12 { public int _Myproxy; }
     internal struct dt { }
-    internal struct fo { }
+    internal struct allocator { }
 
     /// <summary>A string: 16 bytes of text or a pointer, then the size and the capacity.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct fl
+    internal struct _String_val
     {
         [StructLayout(LayoutKind.Sequential, Size = 16)]
         internal struct _Bxty { }

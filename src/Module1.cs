@@ -10,25 +10,25 @@ using System.Windows.Forms;
 internal partial class Module1
 {
     [FixedAddressValueType]
-    internal static b.Progress pd;
+    internal static CrtImplementationDetails.Progress pd;
     [FixedAddressValueType]
-    internal static int pf;
+    internal static int CurrentDomain_Uninitialized;
     [FixedAddressValueType]
-    internal static b.Progress pg;
+    internal static CrtImplementationDetails.Progress pg;
     [FixedAddressValueType]
-    internal static int pl;
+    internal static int CurrentDomain_Initialized;
     [FixedAddressValueType]
-    internal static b.Progress pm;
+    internal static CrtImplementationDetails.Progress pm;
     [FixedAddressValueType]
     internal static bool po;
     [FixedAddressValueType]
-    internal static b.Progress pp;
+    internal static CrtImplementationDetails.Progress pp;
     [FixedAddressValueType]
     internal unsafe static delegate*<void>* __onexitend_app_domain;
     [FixedAddressValueType]
-    internal unsafe static void* qc;
+    internal unsafe static void* AtExitLock_lock;
     [FixedAddressValueType]
-    internal static int qd;
+    internal static int AtExitLock_ref_count;
     [FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
     [FixedAddressValueType]
@@ -397,24 +397,24 @@ internal partial class Module1
         return _Where;
     }
 
-    internal unsafe static void re(std.exception_ptr* e)
+    internal unsafe static void exception_ptr_Destruct(std.exception_ptr* e)
     {
         __ExceptionPtrDestroy((void*)e);
     }
 
     [SpecialName]
-    internal unsafe static std.exception_ptr* rf(std.exception_ptr* e, std.exception_ptr* _Rhs)
+    internal unsafe static std.exception_ptr* exception_ptr_Assign(std.exception_ptr* e, std.exception_ptr* _Rhs)
     {
         __ExceptionPtrCopy((void*)e, (void*)_Rhs);
         return e;
     }
 
-    internal static int rg()
+    internal static int numeric_limits_int_max()
     {
         return int.MaxValue;
     }
 
-    internal unsafe static void ri([In][Out] sbyte* _Left, [In] sbyte* _Right)
+    internal unsafe static void char_traits_assign([In][Out] sbyte* _Left, [In] sbyte* _Right)
     {
         *_Left = *_Right;
     }
@@ -429,7 +429,7 @@ internal partial class Module1
         return e;
     }
 
-    internal unsafe static void rn(std._Iterator_base12* e, std._Container_base12* _Parent)
+    internal unsafe static void _Iterator_base12_Adopt(std._Iterator_base12* e, std._Container_base12* _Parent)
     {
         if (_Parent != null)
         {
@@ -437,25 +437,25 @@ internal partial class Module1
         }
     }
 
-    internal static uint ro(uint _Count)
+    internal static uint _Get_size_of_n(uint _Count)
     {
         return _Count;
     }
 
-    internal unsafe static void* rp(uint _Bytes)
+    internal unsafe static void* _Default_allocate_traits_Allocate(uint _Bytes)
     {
         return @new(_Bytes);
     }
 
     [SpecialName]
-    internal unsafe static IDN* sg(IDN* e, IDN* i)
+    internal unsafe static IDN* IDN_Assign(IDN* e, IDN* i)
     {
         *(ushort*)e = *(ushort*)i;
         return e;
     }
 
     [SpecialName]
-    internal unsafe static TRANSPORT* sh(TRANSPORT* e, TRANSPORT* t)
+    internal unsafe static TRANSPORT* TRANSPORT_Assign(TRANSPORT* e, TRANSPORT* t)
     {
         *(int*)e = *(int*)t;
         return e;
@@ -467,21 +467,21 @@ internal partial class Module1
     internal unsafe static void sl(std.fh* e)
     { }
 
-    internal unsafe static void sm(std.fl* e)
+    internal unsafe static void sm(std._String_val* e)
     { }
 
-    internal unsafe static void sn(std.fl._Bxty* e)
+    internal unsafe static void sn(std._String_val._Bxty* e)
     { }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool so(std.fl* e)
+    internal unsafe static bool _Large_string_engaged(std._String_val* e)
     {
         // The field at offset 20 holds the capacity; 16 or more means the characters live in a
         // heap buffer rather than inside the object.
         return 16u <= (uint)(*(int*)((nint)e + 20));
     }
 
-    internal unsafe static sbyte* sp([In][Out] std.fl* e)
+    internal unsafe static sbyte* _Myptr([In][Out] std._String_val* e)
     {
         sbyte* result = (sbyte*)e;
         // Below 16 the text is stored inline at the start of the object; from 16 up, the first
@@ -493,29 +493,29 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.fo* sq(std.fo* e, std.fo* _Al)
+    internal unsafe static std.allocator* sq(std.allocator* e, std.allocator* _Al)
     {
         return e;
     }
 
-    internal unsafe static std.fl* ss(std.fd* e)
+    internal unsafe static std._String_val* ss(std.fd* e)
     {
-        return (std.fl*)e;
+        return (std._String_val*)e;
     }
 
-    internal unsafe static std.fl* wk(std.fd* e)
+    internal unsafe static std._String_val* wk(std.fd* e)
     {
-        return (std.fl*)e;
+        return (std._String_val*)e;
     }
 
-    internal unsafe static std.fo* st(std.fd* e)
+    internal unsafe static std.allocator* st(std.fd* e)
     {
-        return (std.fo*)e;
+        return (std.allocator*)e;
     }
 
-    internal unsafe static std.fo* wl(std.fd* e)
+    internal unsafe static std.allocator* wl(std.fd* e)
     {
-        return (std.fo*)e;
+        return (std.allocator*)e;
     }
 
     internal unsafe static void su(std.fd* e)
@@ -526,47 +526,47 @@ internal partial class Module1
         return 2147483647u;
     }
 
-    internal unsafe static uint* sx(uint* _Left, uint* _Right)
+    internal unsafe static uint* max(uint* _Left, uint* _Right)
     {
         // This returns the pointer to the larger of the two values, and _Left wins a tie.
         uint* result = ((uint)(*(int*)_Left) >= (uint)(*(int*)_Right) ? _Left : _Right);
         return result;
     }
 
-    internal unsafe static sbyte* sz(std.fo* e, uint _Count)
+    internal unsafe static sbyte* allocator_allocate(std.allocator* e, uint _Count)
     {
-        // Requests of 4096 bytes or more take the 32-byte-aligned path in ts, and a zero count
-        // allocates nothing and returns null.
-        void* result = (_Count >= 4096u ? ts(_Count) : (_Count != 0u ? @new(_Count) : null));
+        // Requests of 4096 bytes or more take the 32-byte-aligned path in
+        // _Allocate_manually_vector_aligned, and a zero count allocates nothing and returns null.
+        void* result = (_Count >= 4096u ? _Allocate_manually_vector_aligned(_Count) : (_Count != 0u ? @new(_Count) : null));
         return (sbyte*)result;
     }
 
-    internal unsafe static std.fl* tb(std.fh* e)
+    internal unsafe static std._String_val* tb(std.fh* e)
     {
-        return (std.fl*)e;
+        return (std._String_val*)e;
     }
 
-    internal unsafe static std.fl* wm(std.fh* e)
+    internal unsafe static std._String_val* wm(std.fh* e)
     {
-        return (std.fl*)e;
+        return (std._String_val*)e;
     }
 
-    internal unsafe static std.fo* tc(std.fh* e)
+    internal unsafe static std.allocator* tc(std.fh* e)
     {
-        return (std.fo*)e;
+        return (std.allocator*)e;
     }
 
-    internal unsafe static std.fo* wn(std.fh* e)
+    internal unsafe static std.allocator* wn(std.fh* e)
     {
-        return (std.fo*)e;
+        return (std.allocator*)e;
     }
 
-    internal unsafe static uint td(std.fo* A_0)
+    internal unsafe static uint allocator_max_size(std.allocator* A_0)
     {
         return uint.MaxValue;
     }
 
-    internal unsafe static uint* te(uint* _Left, uint* _Right)
+    internal unsafe static uint* min(uint* _Left, uint* _Right)
     {
         // This returns the pointer to the smaller of the two values, and _Left wins a tie.
         uint* result = ((uint)(*(int*)_Right) >= (uint)(*(int*)_Left) ? _Left : _Right);
@@ -583,28 +583,28 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ti(std.fo* __unnamed000, sbyte** _Ptr)
+    internal unsafe static void ti(std.allocator* __unnamed000, sbyte** _Ptr)
     { }
 
-    internal unsafe static void tj(std.fo* __unnamed000, [In] sbyte** _Ptr, [In] sbyte** e)
+    internal unsafe static void tj(std.allocator* __unnamed000, [In] sbyte** _Ptr, [In] sbyte** e)
     {
         *(int*)_Ptr = *(int*)e;
     }
 
-    internal unsafe static void* tk(uint _Bytes)
+    internal unsafe static void* _Allocate(uint _Bytes)
     {
-        // This uses the same size rule as sz: large requests are aligned by ts, and zero bytes
-        // yields null.
-        void* result = (_Bytes >= 4096u ? ts(_Bytes) : (_Bytes != 0u ? @new(_Bytes) : null));
+        // This uses the same size rule as allocator_allocate: large requests are aligned by
+        // _Allocate_manually_vector_aligned, and zero bytes yields null.
+        void* result = (_Bytes >= 4096u ? _Allocate_manually_vector_aligned(_Bytes) : (_Bytes != 0u ? @new(_Bytes) : null));
         return result;
     }
 
-    internal unsafe static std.fl._Bxty* to([In][Out] std.fl._Bxty* e)
+    internal unsafe static std._String_val._Bxty* to([In][Out] std._String_val._Bxty* e)
     {
         return e;
     }
 
-    internal unsafe static std.fo* tp(std.fo* _Arg)
+    internal unsafe static std.allocator* tp(std.allocator* _Arg)
     {
         return _Arg;
     }
@@ -614,7 +614,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void* ts(uint _Bytes)
+    internal unsafe static void* _Allocate_manually_vector_aligned(uint _Bytes)
     {
         // The size is padded by 35 bytes so that a 32-byte-aligned pointer plus a 4-byte header
         // slot still fits; if the addition wraps, the request becomes uint.MaxValue so the
@@ -839,28 +839,28 @@ internal partial class Module1
         keybd_event(CodiceTasto, 0, 1u, 0u);
         keybd_event(CodiceTasto, 0, 3u, 0u);
     }
-    internal static void tt(Exception innerException, Exception nestedException)
+    internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
-    internal static void tu(string errorMessage)
+    internal static void ThrowModuleLoadException(string errorMessage)
     {
-        throw new b.ModuleLoadException(errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
-    internal static void tu(string errorMessage, Exception innerException)
+    internal static void ThrowModuleLoadException(string errorMessage, Exception innerException)
     {
-        throw new b.ModuleLoadException(errorMessage, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
-    internal static void tv(EventHandler handler)
+    internal static void RegisterModuleUninitializer(EventHandler handler)
     {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [SecuritySafeCritical]
-    internal unsafe static Guid tw([In] _GUID* guid)
+    internal unsafe static Guid FromGUID([In] _GUID* guid)
     {
         // The field offsets 0, 4, 6 and 8 to 15 follow the native GUID layout of Data1, Data2,
         // Data3 and Data4.
@@ -878,7 +878,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static int tz(void* cookie)
+    internal unsafe static int DoNothing(void* cookie)
     {
         GC.KeepAlive(int.MaxValue);
         return 0;
@@ -886,28 +886,28 @@ internal partial class Module1
 
     [return: MarshalAs(UnmanagedType.U1)]
     [SecuritySafeCritical]
-    internal static bool uc()
+    internal static bool DefaultDomain_NeedsInitialization()
     {
         // Initialization is needed if either startup stage has not yet run; the second stage also
         // requires the native startup state to still be zero.
-        bool result = ua() && !pj || ub() && !pq && (int)__scrt_current_native_startup_state == 0;
+        bool result = DefaultDomain_HasPerProcess() && !DefaultDomain_InitializedPerProcess || DefaultDomain_HasNative() && !DefaultDomain_InitializedNative && (int)__scrt_current_native_startup_state == 0;
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ud()
+    internal static bool DefaultDomain_NeedsUninitialization()
     {
-        return ph;
+        return DefaultDomain_Entered;
     }
 
     internal static void uf()
     {
-        pl = 0;
+        CurrentDomain_Initialized = 0;
     }
 
     internal static void ug()
     {
-        pf = 0;
+        CurrentDomain_Uninitialized = 0;
     }
 
     internal static void uh()
@@ -917,76 +917,76 @@ internal partial class Module1
 
     internal static void ui()
     {
-        pp = b.Progress.NotStarted;
+        pp = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void uj()
     {
-        pm = b.Progress.NotStarted;
+        pm = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void uk()
     {
-        pd = b.Progress.NotStarted;
+        pd = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ul()
     {
-        pg = b.Progress.NotStarted;
+        pg = CrtImplementationDetails.Progress.NotStarted;
     }
 
     [SecuritySafeCritical]
-    internal unsafe static void un(b.LanguageSupport* e)
+    internal unsafe static void LanguageSupport_InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* e)
     {
-        vc((jf*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        ue();
+        gcroot_Set((gcroot*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        DefaultDomain_Initialize();
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void ur([In] b.LanguageSupport* e)
+    internal unsafe static void LanguageSupport_InitializeUninitializer([In] CrtImplementationDetails.LanguageSupport* e)
     {
-        vc((jf*)e, "The C++ module failed to load during registration for the unload events.\n");
-        tv(uw);
+        gcroot_Set((gcroot*)e, "The C++ module failed to load during registration for the unload events.\n");
+        RegisterModuleUninitializer(LanguageSupport_DomainUnload);
     }
 
     [SecurityCritical]
-    internal static void ut()
+    internal static void LanguageSupport_UninitializeAppDomain()
     {
         _app_exit_callback();
     }
 
     [SecurityCritical]
-    internal unsafe static int uu(void* cookie)
+    internal unsafe static int LanguageSupport__UninitializeDefaultDomain(void* cookie)
     {
         _exit_callback();
-        pj = false;
-        if (pn)
+        DefaultDomain_InitializedPerProcess = false;
+        if (DefaultDomain_InitializedNativeFromCCTOR)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-            pn = false;
+            DefaultDomain_InitializedNativeFromCCTOR = false;
         }
-        pq = false;
+        DefaultDomain_InitializedNative = false;
         return 0;
     }
 
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [PrePrepareMethod]
-    internal unsafe static void uw(object A_0, EventArgs A_1)
+    internal unsafe static void LanguageSupport_DomainUnload(object A_0, EventArgs A_1)
     {
-        // Interlocked.Exchange on pf makes the unload handler run its body only once, even if both
-        // unload events fire.
-        if (pl != 0 && Interlocked.Exchange(ref pf, 1) == 0)
+        // Interlocked.Exchange on CurrentDomain_Uninitialized makes the unload handler run its body
+        // only once, even if both unload events fire.
+        if (CurrentDomain_Initialized != 0 && Interlocked.Exchange(ref CurrentDomain_Uninitialized, 1) == 0)
         {
             // The counter is decremented before the app-domain callbacks run, and only the caller
             // that brings it to zero also runs the process-level cleanup.
-            bool flag = Interlocked.Decrement(ref pk) == 0;
-            ut();
+            bool flag = Interlocked.Decrement(ref AllDomains_Count) == 0;
+            LanguageSupport_UninitializeAppDomain();
             if (flag)
             {
-                uv();
+                LanguageSupport_UninitializeDefaultDomain();
             }
         }
     }
@@ -994,50 +994,50 @@ internal partial class Module1
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void ux([In] b.LanguageSupport* e, Exception innerException)
+    internal unsafe static void LanguageSupport_Cleanup([In] CrtImplementationDetails.LanguageSupport* e, Exception innerException)
     {
         try
         {
-            bool flag = Interlocked.Decrement(ref pk) == 0;
-            ut();
+            bool flag = Interlocked.Decrement(ref AllDomains_Count) == 0;
+            LanguageSupport_UninitializeAppDomain();
             if (flag)
             {
-                uv();
+                LanguageSupport_UninitializeDefaultDomain();
             }
         }
         catch (Exception nestedException)
         {
-            tt(innerException, nestedException);
+            ThrowNestedModuleLoadException(innerException, nestedException);
         }
         catch
         {
-            tt(innerException, null);
+            ThrowNestedModuleLoadException(innerException, null);
         }
     }
 
     [SecurityCritical]
-    internal unsafe static b.LanguageSupport* uy(b.LanguageSupport* e)
+    internal unsafe static CrtImplementationDetails.LanguageSupport* LanguageSupport_Construct(CrtImplementationDetails.LanguageSupport* e)
     {
-        ve((jf*)e);
+        gcroot_Construct((gcroot*)e);
         return e;
     }
 
     [SecurityCritical]
-    internal unsafe static void uz(b.LanguageSupport* e)
+    internal unsafe static void LanguageSupport_Destruct(CrtImplementationDetails.LanguageSupport* e)
     {
-        vd((jf*)e);
+        gcroot_Destruct((gcroot*)e);
     }
 
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void va(b.LanguageSupport* e)
+    internal unsafe static void LanguageSupport_Initialize(CrtImplementationDetails.LanguageSupport* e)
     {
         bool flag = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            vc((jf*)e, "The C++ module failed to load.\n");
+            gcroot_Set((gcroot*)e, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             // The increment sits in an empty try with a finally, so the counter and the flag
             // change together and cannot be split by a thread abort; the catch blocks undo the
@@ -1046,33 +1046,33 @@ internal partial class Module1
             { }
             finally
             {
-                Interlocked.Increment(ref pk);
+                Interlocked.Increment(ref AllDomains_Count);
                 flag = true;
             }
-            us(e);
+            LanguageSupport__Initialize(e);
         }
         catch (Exception innerException)
         {
             if (flag)
             {
-                ux(e, innerException);
+                LanguageSupport_Cleanup(e, innerException);
             }
-            // tu always throws, so the original failure reaches the caller wrapped with the stored
-            // message.
-            tu(vb((jf*)e), innerException);
+            // ThrowModuleLoadException always throws, so the original failure reaches the caller
+            // wrapped with the stored message.
+            ThrowModuleLoadException(gcroot_Get((gcroot*)e), innerException);
         }
         catch
         {
             if (flag)
             {
-                ux(e, null);
+                LanguageSupport_Cleanup(e, null);
             }
-            tu(vb((jf*)e), null);
+            ThrowModuleLoadException(gcroot_Get((gcroot*)e), null);
         }
     }
 
     [SecuritySafeCritical]
-    internal unsafe static string vb(jf* e)
+    internal unsafe static string gcroot_Get(gcroot* e)
     {
         // The first 4 bytes of the object hold a GCHandle as a 32-bit value, which ties this
         // layout to a 32-bit process.
@@ -1083,7 +1083,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static jf* vc([In][Out] jf* e, string t)
+    internal unsafe static gcroot* gcroot_Set([In][Out] gcroot* e, string t)
     {
         IntPtr ex = new IntPtr(*(int*)e);
         GCHandle gCHandle = (GCHandle)ex;
@@ -1093,7 +1093,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void vd(jf* e)
+    internal unsafe static void gcroot_Destruct(gcroot* e)
     {
         IntPtr error = new IntPtr(*(int*)e);
         GCHandle gCHandle = (GCHandle)error;
@@ -1103,9 +1103,9 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static jf* ve(jf* e)
+    internal unsafe static gcroot* gcroot_Construct(gcroot* e)
     {
-        // The handle starts with a null target; vc fills in the message later.
+        // The handle starts with a null target; gcroot_Set fills in the message later.
         IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
         *(int*)e = intPtr.ToInt32();
         return e;
@@ -1120,11 +1120,11 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static ValueType vg()
+    internal unsafe static ValueType AtExitLock_handle()
     {
-        if (qc != null)
+        if (AtExitLock_lock != null)
         {
-            IntPtr intPtr = (IntPtr)qc;
+            IntPtr intPtr = (IntPtr)AtExitLock_lock;
             return (ValueType)GCHandle.FromIntPtr(intPtr);
         }
         return null;
@@ -1132,71 +1132,73 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void vh(object value)
+    internal unsafe static void AtExitLock_lock_Construct(object value)
     {
-        qc = null;
-        vi(value);
+        AtExitLock_lock = null;
+        AtExitLock_lock_Set(value);
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool vl()
+    internal unsafe static bool AtExitLock_IsInitialized()
     {
-        bool result = vj() != null;
+        bool result = AtExitLock_lock_Get() != null;
         return result;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void vm()
+    internal static void AtExitLock_AddRef()
     {
-        // The lock object is created on first entry and qd is reset, so qd counts nested vm/vn
-        // pairs; vn releases the object when the count returns to zero.
-        if (!vl())
+        // The lock object is created on first entry and AtExitLock_ref_count is reset, so
+        // AtExitLock_ref_count counts nested AtExitLock_AddRef/AtExitLock_RemoveRef pairs;
+        // AtExitLock_RemoveRef releases the object when the count returns to zero.
+        if (!AtExitLock_IsInitialized())
         {
-            vh(new object());
-            qd = 0;
+            AtExitLock_lock_Construct(new object());
+            AtExitLock_ref_count = 0;
         }
-        qd++;
+        AtExitLock_ref_count++;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void vn()
+    internal static void AtExitLock_RemoveRef()
     {
-        // Calls to vn must match earlier calls to vm, because an extra vn takes qd below zero and
-        // vk is then never reached.
-        qd--;
-        if (qd == 0)
+        // Calls to AtExitLock_RemoveRef must match earlier calls to AtExitLock_AddRef, because an
+        // extra AtExitLock_RemoveRef takes AtExitLock_ref_count below zero and
+        // AtExitLock_lock_Destruct is then never reached.
+        AtExitLock_ref_count--;
+        if (AtExitLock_ref_count == 0)
         {
-            vk();
+            AtExitLock_lock_Destruct();
         }
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void vo()
+    internal unsafe static void AtExitLock_Enter()
     {
-        Monitor.Enter(vj());
+        Monitor.Enter(AtExitLock_lock_Get());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void vp()
+    internal unsafe static void AtExitLock_Exit()
     {
-        Monitor.Exit(vj());
+        Monitor.Exit(AtExitLock_lock_Get());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool vq()
+    internal unsafe static bool __global_lock()
     {
         bool result = false;
-        if (vl())
+        if (AtExitLock_IsInitialized())
         {
-            vo();
+            AtExitLock_Enter();
             result = true;
         }
         return result;
@@ -1205,12 +1207,12 @@ internal partial class Module1
     [SecurityCritical]
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool vr()
+    internal unsafe static bool __global_unlock()
     {
         bool result = false;
-        if (vl())
+        if (AtExitLock_IsInitialized())
         {
-            vp();
+            AtExitLock_Exit();
             result = true;
         }
         return result;
@@ -1219,17 +1221,17 @@ internal partial class Module1
     [DebuggerStepThrough]
     [SecurityCritical]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool vs()
+    internal unsafe static bool __alloc_global_lock()
     {
-        vm();
-        return vl();
+        AtExitLock_AddRef();
+        return AtExitLock_IsInitialized();
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void vt()
+    internal static void __dealloc_global_lock()
     {
-        vn();
+        AtExitLock_RemoveRef();
     }
 
     [SecurityCritical]
@@ -1242,9 +1244,9 @@ internal partial class Module1
         {
             return -1;
         }
-        // The list is only changed while the lock is held; if no lock object exists, vq returns
-        // false and the call reports -1.
-        if (vq() == wv)
+        // The list is only changed while the lock is held; if no lock object exists, __global_lock
+        // returns false and the call reports -1.
+        if (__global_lock() == wv)
         {
             try
             {
@@ -1299,9 +1301,9 @@ internal partial class Module1
             }
             finally
             {
-                // The lock taken by vq is released here on every path, including out-of-memory, so
-                // a failed registration never leaves it held.
-                vr();
+                // The lock taken by __global_lock is released here on every path, including
+                // out-of-memory, so a failed registration never leaves it held.
+                __global_unlock();
             }
             if (registered)
             {
@@ -1317,16 +1319,16 @@ internal partial class Module1
     {
         bool wv = true;
         int result = 0;
-        if (vs() == wv)
+        if (__alloc_global_lock() == wv)
         {
             // 128 bytes hold 32 four-byte entries, which matches the starting count of 32 stored
             // just below.
             void* ptr = (void*)EncodePointer((void*)Marshal.AllocHGlobal(128).ToPointer());
-            qa = (delegate*<void>*)ptr;
+            __onexitbegin_m = (delegate*<void>*)ptr;
             // Begin and end start at the same address, so the list is empty until _atexit_helper
             // appends to it.
-            qe = qa;
-            qb = 32u;
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32u;
             result = 1;
         }
         return result;
@@ -1337,10 +1339,10 @@ internal partial class Module1
     internal unsafe static int _initatexit_app_domain()
     {
         bool wv = true;
-        if (vs() == wv)
+        if (__alloc_global_lock() == wv)
         {
-            // The app-domain list uses the same 128-byte, 32-entry start as _initatexit_m, but
-            // this method reports 1 even when vs fails and nothing is allocated.
+            // The app-domain list uses the same 128-byte, 32-entry start as _initatexit_m, but this
+            // method reports 1 even when __alloc_global_lock fails and nothing is allocated.
             void* ptr = (void*)EncodePointer((void*)Marshal.AllocHGlobal(128).ToPointer());
             __onexitbegin_app_domain = (delegate*<void>*)ptr;
             __onexitend_app_domain = (delegate*<void>*)ptr;
@@ -1350,16 +1352,16 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static ModuleHandle vu()
+    internal static ModuleHandle ThisModule_Handle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static delegate*<void*> vv([In] delegate*<void*> methodToken)
+    internal unsafe static delegate*<void*> ThisModule_ResolveMP([In] delegate*<void*> methodToken)
     {
-        ModuleHandle moduleHandle = vu();
+        ModuleHandle moduleHandle = ThisModule_Handle();
         RuntimeMethodHandle runtimeMethodHandle = moduleHandle.ResolveMethodHandle((int)methodToken);
         IntPtr functionPointer = runtimeMethodHandle.GetFunctionPointer();
         return (delegate*<void*>)functionPointer.ToPointer();
