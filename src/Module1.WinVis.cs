@@ -6,7 +6,7 @@ internal partial class Module1
 {
     /// <summary>The window message with which the CNC asks the screens to close. Mono has no
     /// RegisterWindowMessage, so it is a constant in the registered-message range.</summary>
-    internal const uint ks = 0xC0DE;
+    internal const uint MessaggioChiusuraSchermi = 0xC0DE;
 
     /// <summary>The programs that DORDANOR900WinExecActivateH started, by EstraiNomeFileExe's name.</summary>
     private static readonly Dictionary<string, Process> ProcessiAvviati = new Dictionary<string, Process>();

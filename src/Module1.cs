@@ -377,7 +377,7 @@ internal partial class Module1
     /// Returns the next line that does not begin with ';' after leading blanks and tabs are
     /// removed: an empty line gives an empty string, the end of the file null.
     /// </summary>
-    internal static string qy(System.IO.StreamReader sr)
+    internal static string LeggiRigaSenzaCommenti(System.IO.StreamReader sr)
     {
         string line;
         do

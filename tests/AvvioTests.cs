@@ -54,7 +54,7 @@ namespace WinVis.Tests
             Aiuto.CNCScrivi("PLC_HALT=1");
             frmMainButtons1 principale = Aiuto.Avvia();
             frmCfg cfg = Aiuto.Pagina<frmCfg>(principale);
-            Aiuto.Invoca(cfg, "WndProc", Message.Create(cfg.Handle, (int)Module1.ks, System.IntPtr.Zero, System.IntPtr.Zero));
+            Aiuto.Invoca(cfg, "WndProc", Message.Create(cfg.Handle, (int)Module1.MessaggioChiusuraSchermi, System.IntPtr.Zero, System.IntPtr.Zero));
             Aiuto.Attendi(300);
             Assert.True(principale.IsDisposed);
             Assert.Equal(5, frmMainButtons1.m_iCodiceDiUscitaRichiesto);

@@ -7,14 +7,14 @@ namespace WinVis.Tests
     public class Module1Tests
     {
         [Fact]
-        public void QySaltaICommentiRientratiConSpaziETabulazioniInQualunqueOrdine()
+        public void LeggiRigaSenzaCommentiSaltaICommentiRientratiConSpaziETabulazioniInQualunqueOrdine()
         {
             string testo = "; commento\n\t ; dopo tab e spazio\n \t; dopo spazio e tab\n2\n\n; solo commenti alla fine\n";
             using (StreamReader lettore = new StreamReader(new MemoryStream(Encoding.ASCII.GetBytes(testo))))
             {
-                Assert.Equal("2", Module1.qy(lettore));
-                Assert.Equal("", Module1.qy(lettore));
-                Assert.Null(Module1.qy(lettore));
+                Assert.Equal("2", Module1.LeggiRigaSenzaCommenti(lettore));
+                Assert.Equal("", Module1.LeggiRigaSenzaCommenti(lettore));
+                Assert.Null(Module1.LeggiRigaSenzaCommenti(lettore));
             }
         }
 

@@ -31,14 +31,14 @@ namespace WinVis
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose(bool disposing)
         {
             // With false, components are never touched.
-            if (A_0)
+            if (disposing)
             {
                 // The finally ensures base.Dispose(true) still runs if releasing components
                 // throws.
-                try { wd(); }
+                try { DisposeComponents(); }
                 finally
                 {
                     base.Dispose(true);
@@ -47,7 +47,7 @@ namespace WinVis
             else { base.Dispose(false); }
         }
 
-        private void wd()
+        private void DisposeComponents()
         {
             if (components != null)
             {

@@ -66,10 +66,9 @@ namespace WinVis
 
 		private void DisposeComponents()
 			{
-			IContainer container = components;
-			if(container != null)
+			if(components != null)
 				{
-				container.Dispose();
+				components.Dispose();
 				}
 		}
 

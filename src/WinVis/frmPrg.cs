@@ -19,7 +19,7 @@ namespace WinVis
 
             string nomeLista = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EseguibiliEsterni.txt");
             StreamReader lista = File.Exists(nomeLista) ? new StreamReader(nomeLista) : null;
-            int numero = lista != null ? Convert.ToInt32(Module1.qy(lista)) : 0;
+            int numero = lista != null ? Convert.ToInt32(Module1.LeggiRigaSenzaCommenti(lista)) : 0;
             m_sTestoPulsante = new string[numero];
             m_sPathEseguibile = new string[numero];
             m_sParametri = new string[numero];
@@ -27,10 +27,10 @@ namespace WinVis
             btnLanciaExeCustom = new ECS900Pulsante[numero];
             for (int i = 0; i < numero; i++)
             {
-                m_sTestoPulsante[i] = Module1.qy(lista);
-                m_sPathEseguibile[i] = Module1.qy(lista);
-                m_sParametri[i] = Module1.qy(lista);
-                m_sClassName[i] = Module1.qy(lista);
+                m_sTestoPulsante[i] = Module1.LeggiRigaSenzaCommenti(lista);
+                m_sPathEseguibile[i] = Module1.LeggiRigaSenzaCommenti(lista);
+                m_sParametri[i] = Module1.LeggiRigaSenzaCommenti(lista);
+                m_sClassName[i] = Module1.LeggiRigaSenzaCommenti(lista);
                 btnLanciaExeCustom[i] = new ECS900Pulsante();
                 btnLanciaExeCustom[i].Location = new Point(i * 70, 0);
                 btnLanciaExeCustom[i].Size = new Size(70, 67);

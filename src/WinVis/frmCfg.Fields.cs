@@ -147,9 +147,9 @@ namespace WinVis {
         /// one included, still goes on to the base handler.
         /// </summary>
         protected override void WndProc(ref Message m) {
-            // Module1.ks is an unsigned window-message code, so it is cast to int to compare it
-            // with Message.Msg.
-            if (m.Msg == (int)Module1.ks) {
+            // Module1.MessaggioChiusuraSchermi is an unsigned window-message code, so it is cast to
+            // int to compare it with Message.Msg.
+            if (m.Msg == (int)Module1.MessaggioChiusuraSchermi) {
                 // This does not close anything here. It only records exit code 5 on the main
                 // button screen, which acts on the request by exiting to the operating system.
                 frmMainButtons1.m_iCodiceDiUscitaRichiesto = 5;
