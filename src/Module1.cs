@@ -364,8 +364,7 @@ internal partial class Module1
 
     internal unsafe static int SendMessage(HWND__* hWnd, uint Msg, uint wParam, int lParam)
     {
-        int result = SendMessageW(hWnd, Msg, wParam, lParam);
-        return result;
+        return SendMessageW(hWnd, Msg, wParam, lParam);
     }
 
     internal static int abs(int _X)
@@ -399,13 +398,13 @@ internal partial class Module1
 
     internal unsafe static void exception_ptr_Destruct(std.exception_ptr* e)
     {
-        __ExceptionPtrDestroy((void*)e);
+        __ExceptionPtrDestroy(e);
     }
 
     [SpecialName]
     internal unsafe static std.exception_ptr* exception_ptr_Assign(std.exception_ptr* e, std.exception_ptr* _Rhs)
     {
-        __ExceptionPtrCopy((void*)e, (void*)_Rhs);
+        __ExceptionPtrCopy(e, _Rhs);
         return e;
     }
 
@@ -523,22 +522,20 @@ internal partial class Module1
 
     internal unsafe static uint sw(std.dt* e)
     {
-        return 2147483647u;
+        return int.MaxValue;
     }
 
     internal unsafe static uint* max(uint* _Left, uint* _Right)
     {
         // This returns the pointer to the larger of the two values, and _Left wins a tie.
-        uint* result = ((uint)(*(int*)_Left) >= (uint)(*(int*)_Right) ? _Left : _Right);
-        return result;
+        return *_Left >= *_Right ? _Left : _Right;
     }
 
     internal unsafe static sbyte* allocator_allocate(std.allocator* e, uint _Count)
     {
         // Requests of 4096 bytes or more take the 32-byte-aligned path in
         // _Allocate_manually_vector_aligned, and a zero count allocates nothing and returns null.
-        void* result = (_Count >= 4096u ? _Allocate_manually_vector_aligned(_Count) : (_Count != 0u ? @new(_Count) : null));
-        return (sbyte*)result;
+        return (sbyte*)(_Count >= 4096u ? _Allocate_manually_vector_aligned(_Count) : (_Count != 0u ? @new(_Count) : null));
     }
 
     internal unsafe static std._String_val* tb(std.fh* e)
@@ -569,8 +566,7 @@ internal partial class Module1
     internal unsafe static uint* min(uint* _Left, uint* _Right)
     {
         // This returns the pointer to the smaller of the two values, and _Left wins a tie.
-        uint* result = ((uint)(*(int*)_Right) >= (uint)(*(int*)_Left) ? _Left : _Right);
-        return result; 
+        return *_Right >= *_Left ? _Left : _Right;
     }
 
     internal unsafe static sbyte* tf([In][Out] sbyte* _Ptr)
@@ -595,8 +591,7 @@ internal partial class Module1
     {
         // This uses the same size rule as allocator_allocate: large requests are aligned by
         // _Allocate_manually_vector_aligned, and zero bytes yields null.
-        void* result = (_Bytes >= 4096u ? _Allocate_manually_vector_aligned(_Bytes) : (_Bytes != 0u ? @new(_Bytes) : null));
-        return result;
+        return _Bytes >= 4096u ? _Allocate_manually_vector_aligned(_Bytes) : (_Bytes != 0u ? @new(_Bytes) : null);
     }
 
     internal unsafe static std._String_val._Bxty* to([In][Out] std._String_val._Bxty* e)
@@ -713,7 +708,7 @@ internal partial class Module1
         {
             while (i < Source.Length)
             {
-                *(sbyte*)(i + (nint)Destinazione) = (sbyte)Source[i];
+                Destinazione[i] = (sbyte)Source[i];
                 i++;
                 // At most NumeroCaratteri characters are copied and then a terminator is written
                 // after them, so the buffer needs NumeroCaratteri+1 bytes; a count of zero or less
@@ -722,7 +717,7 @@ internal partial class Module1
                     break;
             }
         }
-        *(sbyte*)(i + (nint)Destinazione) = 0;
+        Destinazione[i] = 0;
         return i;
     }
 
@@ -733,13 +728,13 @@ internal partial class Module1
         {
             while (i < Source.Length)
             {
-                *(char*)(i * 2 + (nint)Destinazione) = Source[i];
+                Destinazione[i] = Source[i];
                 i++;
                 if (i >= NumeroCaratteri)
                     break;
             }
         }
-        *(short*)(i * 2 + (nint)Destinazione) = 0;
+        Destinazione[i] = '\0';
         return i;
     }
 
@@ -763,12 +758,12 @@ internal partial class Module1
                     }
                     while (*end != 0);
                 }
-                int length = (int)((nint)end - (nint)Source);
+                int length = (int)(end - Source);
                 if (count >= length)
                     break;
                 // The (byte) cast keeps values from 128 to 255 as the characters U+0080 to U+00FF
                 // instead of sign-extending them.
-                Destinazione = Destinazione + (char)(byte)(*(sbyte*)(count + (nint)Source));
+                Destinazione = Destinazione + (char)(byte)Source[count];
                 count++;
             }
             while (count < NumeroCaratteri);
@@ -785,18 +780,17 @@ internal partial class Module1
             do
             {
                 char* end = Source;
-                if (*(short*)Source != 0)
+                if (*Source != 0)
                 {
                     do
                     {
                         end++;
                     }
-                    while (*(short*)end != 0);
+                    while (*end != 0);
                 }
-                // The byte distance is shifted right by one to turn it into a char count.
-                if (count >= (nint)end - (nint)Source >> 1)
+                if (count >= end - Source)
                     break;
-                Destinazione = Destinazione + (char)(*(ushort*)(count * 2 + (nint)Source));
+                Destinazione = Destinazione + Source[count];
                 count++;
             }
             while (count < NumeroCaratteri);
@@ -820,13 +814,13 @@ internal partial class Module1
                 }
                 while (*end != 0);
             }
-            int length = (int)((nint)end - (nint)Source);
+            int length = (int)(end - Source);
             if (index >= length)
                 break;
             // As in CopiaArrayInStringa, the (byte) cast keeps values from 128 to 255 as the
             // characters U+0080 to U+00FF; there is no length limit, so Source must be
             // NUL-terminated.
-            strDestinazione += (char)(byte)(*(sbyte*)(index + (nint)Source));
+            strDestinazione += (char)(byte)Source[index];
             index++;
         }
         return strDestinazione;
@@ -864,8 +858,7 @@ internal partial class Module1
     {
         // The field offsets 0, 4, 6 and 8 to 15 follow the native GUID layout of Data1, Data2,
         // Data3 and Data4.
-        Guid result = new Guid((uint)(*(int*)guid), *(ushort*)((byte*)guid + 4), *(ushort*)((byte*)guid + 6), *(byte*)((byte*)guid + 8), *(byte*)((byte*)guid + 9), *(byte*)((byte*)guid + 10), *(byte*)((byte*)guid + 11), *(byte*)((byte*)guid + 12), *(byte*)((byte*)guid + 13), *(byte*)((byte*)guid + 14), *(byte*)((byte*)guid + 15));
-        return result;
+        return new Guid(*(uint*)guid, *(ushort*)((byte*)guid + 4), *(ushort*)((byte*)guid + 6), ((byte*)guid)[8], ((byte*)guid)[9], ((byte*)guid)[10], ((byte*)guid)[11], ((byte*)guid)[12], ((byte*)guid)[13], ((byte*)guid)[14], ((byte*)guid)[15]);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -873,8 +866,7 @@ internal partial class Module1
     {
         // Managed code is treated as allowed only when the native DLL-main reason is above 1, that
         // is, outside process attach and detach.
-        bool result = __scrt_native_dllmain_reason > 1u;
-        return result;
+        return __scrt_native_dllmain_reason > 1u;
     }
 
     [SecuritySafeCritical]
@@ -890,8 +882,7 @@ internal partial class Module1
     {
         // Initialization is needed if either startup stage has not yet run; the second stage also
         // requires the native startup state to still be zero.
-        bool result = DefaultDomain_HasPerProcess() && !DefaultDomain_InitializedPerProcess || DefaultDomain_HasNative() && !DefaultDomain_InitializedNative && (int)__scrt_current_native_startup_state == 0;
-        return result;
+        return DefaultDomain_HasPerProcess() && !DefaultDomain_InitializedPerProcess || DefaultDomain_HasNative() && !DefaultDomain_InitializedNative && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1143,8 +1134,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool AtExitLock_IsInitialized()
     {
-        bool result = AtExitLock_lock_Get() != null;
-        return result;
+        return AtExitLock_lock_Get() != null;
     }
 
     [DebuggerStepThrough]
@@ -1237,7 +1227,6 @@ internal partial class Module1
     [SecurityCritical]
     internal unsafe static int _atexit_helper([In] delegate*<void> func, [In] uint* __pexit_list_size, [In] delegate*<void>** __ponexitend_e, [In] delegate*<void>** __ponexitbegin_e)
     {
-        bool wv = true;
         bool registered = false;
         // A null callback is rejected at once with -1 and never touches the lock.
         if (func == null)
@@ -1246,7 +1235,7 @@ internal partial class Module1
         }
         // The list is only changed while the lock is held; if no lock object exists, __global_lock
         // returns false and the call reports -1.
-        if (__global_lock() == wv)
+        if (__global_lock())
         {
             try
             {
@@ -1317,13 +1306,12 @@ internal partial class Module1
     [SecurityCritical]
     internal unsafe static int _initatexit_m()
     {
-        bool wv = true;
         int result = 0;
-        if (__alloc_global_lock() == wv)
+        if (__alloc_global_lock())
         {
             // 128 bytes hold 32 four-byte entries, which matches the starting count of 32 stored
             // just below.
-            void* ptr = (void*)EncodePointer((void*)Marshal.AllocHGlobal(128).ToPointer());
+            void* ptr = EncodePointer(Marshal.AllocHGlobal(128).ToPointer());
             __onexitbegin_m = (delegate*<void>*)ptr;
             // Begin and end start at the same address, so the list is empty until _atexit_helper
             // appends to it.
@@ -1338,12 +1326,11 @@ internal partial class Module1
     [SecurityCritical]
     internal unsafe static int _initatexit_app_domain()
     {
-        bool wv = true;
-        if (__alloc_global_lock() == wv)
+        if (__alloc_global_lock())
         {
             // The app-domain list uses the same 128-byte, 32-entry start as _initatexit_m, but this
             // method reports 1 even when __alloc_global_lock fails and nothing is allocated.
-            void* ptr = (void*)EncodePointer((void*)Marshal.AllocHGlobal(128).ToPointer());
+            void* ptr = EncodePointer(Marshal.AllocHGlobal(128).ToPointer());
             __onexitbegin_app_domain = (delegate*<void>*)ptr;
             __onexitend_app_domain = (delegate*<void>*)ptr;
             __exit_list_size_app_domain = 32u;

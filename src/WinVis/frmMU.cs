@@ -214,11 +214,9 @@ namespace WinVis
                     (GraficaRealTime.Visible != OldStatoRTGAttiva)
                    )
                 {
-                  byte b = (Byte)(OldStatoRTGAttiva ? 0 : 1);
+                  OldStatoRTGAttiva = !OldStatoRTGAttiva;
 
-                  OldStatoRTGAttiva = (b!=0);
-
-                  GraficaRealTime.Visible = (b!=0);
+                  GraficaRealTime.Visible = OldStatoRTGAttiva;
 
                   // The window settings of the graphics are saved only outside halt.
                   if (InfoCNC.ECS900RestituisceStatoPlcInAlt() == 0)
@@ -329,7 +327,7 @@ namespace WinVis
                 // part-program panel.
                 if ((formatoAlternativo & 2) != 0)
                 {
-                  QuoteAssi.ECS900ImpostaDimensioniControlloMassime((Int16) QuoteAssi.Width, (Int16) 530);
+                  QuoteAssi.ECS900ImpostaDimensioniControlloMassime((Int16) QuoteAssi.Width, 530);
                 }
                 else
                 {
